@@ -1,0 +1,45 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// Gets or Sets POSTTypeAccompagnant
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum POSTTypeAccompagnant
+    {
+        /// <summary>
+        /// Enum INTERVENANT for INTERVENANT
+        /// </summary>
+        [EnumMember(Value = "INTERVENANT")]
+        INTERVENANT = 0,
+
+        /// <summary>
+        /// Enum ENTOURAGE for ENTOURAGE
+        /// </summary>
+        [EnumMember(Value = "ENTOURAGE")]
+        ENTOURAGE = 1,
+
+        /// <summary>
+        /// Enum AUTRE for AUTRE
+        /// </summary>
+        [EnumMember(Value = "AUTRE")]
+        AUTRE = 2,
+
+        /// <summary>
+        /// Enum RESIDENT for RESIDENT
+        /// </summary>
+        [EnumMember(Value = "RESIDENT")]
+        RESIDENT = 3,
+
+        /// <summary>
+        /// Enum Empty for 
+        /// </summary>
+        [EnumMember(Value = "")]
+        Empty = 4
+    }
+
+}

@@ -1,0 +1,71 @@
+using LibAPIRalnevex.Client;
+using LibAPIRalnevex.Model;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+namespace LibAPIRalnevex.Api
+{
+    public interface IProjetPersonnalisApi : IApiAccessor
+    {
+        object AnimationAtelierGet(string type, string key, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        Task<object> AnimationAtelierGetAsync(string type, string key, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> AnimationAtelierGetWithHttpInfo(string type, string key, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> AnimationAtelierGetAsyncWithHttpInfo(string type, string key, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        object AnimationAtelierPost(List<POSTAnimationAtelier> body, string type, string key, string input = null, string output = null);
+        Task<object> AnimationAtelierPostAsync(List<POSTAnimationAtelier> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> AnimationAtelierPostWithHttpInfo(List<POSTAnimationAtelier> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> AnimationAtelierPostAsyncWithHttpInfo(List<POSTAnimationAtelier> body, string type, string key, string input = null, string output = null);
+        object AnimationGet(string type, string key, DateTime? dateDebut, DateTime? dateFin, List<string> tri, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        Task<object> AnimationGetAsync(string type, string key, DateTime? dateDebut, DateTime? dateFin, List<string> tri, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> AnimationGetWithHttpInfo(string type, string key, DateTime? dateDebut, DateTime? dateFin, List<string> tri, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> AnimationGetAsyncWithHttpInfo(string type, string key, DateTime? dateDebut, DateTime? dateFin, List<string> tri, List<string> typeAnimation, string output = null, List<string> fields = null, string uri = null);
+        object AnimationPost(List<POSTAnimation> body, string type, string key, string input = null, string output = null);
+        Task<object> AnimationPostAsync(List<POSTAnimation> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> AnimationPostWithHttpInfo(List<POSTAnimation> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> AnimationPostAsyncWithHttpInfo(List<POSTAnimation> body, string type, string key, string input = null, string output = null);
+        object AnimationPublicGet(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<object> AnimationPublicGetAsync(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> AnimationPublicGetWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> AnimationPublicGetAsyncWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        object AnimationPublicPost(List<POSTAnimationPublic> body, string type, string key, string input = null, string output = null);
+        Task<object> AnimationPublicPostAsync(List<POSTAnimationPublic> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> AnimationPublicPostWithHttpInfo(List<POSTAnimationPublic> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> AnimationPublicPostAsyncWithHttpInfo(List<POSTAnimationPublic> body, string type, string key, string input = null, string output = null);
+        object AnimationRapportGet(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        Task<object> AnimationRapportGetAsync(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> AnimationRapportGetWithHttpInfo(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> AnimationRapportGetAsyncWithHttpInfo(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        object AnimationRapportPost(List<POSTAnimationRapport> body, string type, string key, string input = null, string output = null);
+        Task<object> AnimationRapportPostAsync(List<POSTAnimationRapport> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> AnimationRapportPostWithHttpInfo(List<POSTAnimationRapport> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> AnimationRapportPostAsyncWithHttpInfo(List<POSTAnimationRapport> body, string type, string key, string input = null, string output = null);
+        object IconeActiviteGet(string type, string key, string output = null, List<string> fields = null);
+        Task<object> IconeActiviteGetAsync(string type, string key, string output = null, List<string> fields = null);
+        ApiResponse<object> IconeActiviteGetWithHttpInfo(string type, string key, string output = null, List<string> fields = null);
+        Task<ApiResponse<object>> IconeActiviteGetAsyncWithHttpInfo(string type, string key, string output = null, List<string> fields = null);
+        object ResidentAnimationRapportGet(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        Task<object> ResidentAnimationRapportGetAsync(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> ResidentAnimationRapportGetWithHttpInfo(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> ResidentAnimationRapportGetAsyncWithHttpInfo(string type, string key, string uriAnimation, DateTime? dateDebut, DateTime? dateFin, string output = null, List<string> fields = null, string uri = null);
+        object ResidentAnimationRapportPost(List<POSTResidentAnimationRapport> body, string type, string key, string input = null, string output = null);
+        Task<object> ResidentAnimationRapportPostAsync(List<POSTResidentAnimationRapport> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> ResidentAnimationRapportPostWithHttpInfo(List<POSTResidentAnimationRapport> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> ResidentAnimationRapportPostAsyncWithHttpInfo(List<POSTResidentAnimationRapport> body, string type, string key, string input = null, string output = null);
+        object TypeAtelierGet(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<object> TypeAtelierGetAsync(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> TypeAtelierGetWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> TypeAtelierGetAsyncWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        object TypeAtelierPost(List<POSTTypeAtelier> body, string type, string key, string input = null, string output = null);
+        Task<object> TypeAtelierPostAsync(List<POSTTypeAtelier> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> TypeAtelierPostWithHttpInfo(List<POSTTypeAtelier> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> TypeAtelierPostAsyncWithHttpInfo(List<POSTTypeAtelier> body, string type, string key, string input = null, string output = null);
+        object TypeObjectifGet(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<object> TypeObjectifGetAsync(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        ApiResponse<object> TypeObjectifGetWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        Task<ApiResponse<object>> TypeObjectifGetAsyncWithHttpInfo(string type, string key, string output = null, List<string> fields = null, string uri = null);
+        object TypeObjectifPost(List<POSTTypeObjectif> body, string type, string key, string input = null, string output = null);
+        Task<object> TypeObjectifPostAsync(List<POSTTypeObjectif> body, string type, string key, string input = null, string output = null);
+        ApiResponse<object> TypeObjectifPostWithHttpInfo(List<POSTTypeObjectif> body, string type, string key, string input = null, string output = null);
+        Task<ApiResponse<object>> TypeObjectifPostAsyncWithHttpInfo(List<POSTTypeObjectif> body, string type, string key, string input = null, string output = null);
+    }
+}
