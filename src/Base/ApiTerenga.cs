@@ -1,8 +1,6 @@
 using System;
 using CommonConnectorApi.Client;
-using CommonConnectorApi.Column;
 using CommonConnectorApi.Extension;
-using CommonConnectorApi.Suivi;
 using LibAPIRalnevex.Client;
 using static System.Environment;
 

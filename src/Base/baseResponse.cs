@@ -1,5 +1,4 @@
 using System;
-using CommonConnectorApi.Column;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using static System.Environment;

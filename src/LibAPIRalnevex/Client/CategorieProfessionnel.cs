@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CommonConnectorApi.Toolbox;
 using LibAPIRalnevex.Api;
 using LibAPIRalnevex.Model;
 using Newtonsoft.Json.Linq;

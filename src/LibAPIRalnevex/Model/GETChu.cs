@@ -9,8 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using LibAPIRalnevex.Client;
-using FileParameter = LibAPIRalnevex.Client.FileParameter;
-using OpenAPIDateConverter = LibAPIRalnevex.Client.OpenAPIDateConverter;
 
 namespace LibAPIRalnevex.Model
 {

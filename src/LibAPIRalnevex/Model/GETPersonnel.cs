@@ -53,7 +53,7 @@ namespace LibAPIRalnevex.Model
         /// <param name="langue">Langue du GETActiver.</param>
         /// <param name="commentaire">Commentaire du GETActiver.</param>
         /// <param name="categorieProfessionnelle">categorieProfessionnelle.</param>
-        public GETPersonnel(string uri = default(string), GETActif? actif = default(GETActif?), string identifiantAdministratif = default(string), GETCivilite civilite = GETCivilite.MONSIEUR, GETGenre genre = GETGenre.HOMME, string nom = default(string), string nomJeuneFille = default(string), string nomReligion = default(string), string prenom = default(string), string prenomAutre = default(string), string organisme = default(string), string adresse = default(string), string adresseComplement = default(string), string codePostal = default(string), string ville = default(string), Departement identifiantDepartement = Departement._11, Pays identifiantPays = Pays._004, string telephoneFixe = default(string), string autreTelephoneFixe = default(string), string telephoneProfessionnel = default(string), string telephoneMobile = default(string), string autreTelephoneMobile = default(string), string telephoneVacances = default(string), string fax = default(string), string mail = default(string), string mailMSSante = default(string), DateTime? dateNaissance = default(DateTime?), string codePostalNaissance = default(string), string villeNaissance = default(string), Departement identifiantDepartementNaissance = Departement._11, Pays identifiantPaysNaissance = Pays._004, string langue = default(string), string commentaire = default(string), GETCategorieProfessionnelle categorieProfessionnelle = default(GETCategorieProfessionnelle))
+        public GETPersonnel(string uri = default(string), GETActif? actif = default(GETActif?), string identifiantAdministratif = default(string), GETCivilite civilite = GETCivilite.MONSIEUR, GETGenre genre = GETGenre.HOMME, string nom = default(string), string nomJeuneFille = default(string), string nomReligion = default(string), string prenom = default(string), string prenomAutre = default(string), string organisme = default(string), string adresse = default(string), string adresseComplement = default(string), string codePostal = default(string), string ville = default(string), GETIdentifiantDepartement identifiantDepartement = GETIdentifiantDepartement._11, Pays identifiantPays = Pays._004, string telephoneFixe = default(string), string autreTelephoneFixe = default(string), string telephoneProfessionnel = default(string), string telephoneMobile = default(string), string autreTelephoneMobile = default(string), string telephoneVacances = default(string), string fax = default(string), string mail = default(string), string mailMSSante = default(string), DateTime? dateNaissance = default(DateTime?), string codePostalNaissance = default(string), string villeNaissance = default(string), GETIdentifiantDepartement identifiantDepartementNaissance = GETIdentifiantDepartement._11, Pays identifiantPaysNaissance = Pays._004, string langue = default(string), string commentaire = default(string), GETCategorieProfessionnelle categorieProfessionnelle = default(GETCategorieProfessionnelle))
         {
             // to ensure "uri" is required (not null)
             if (uri == null)
@@ -209,7 +209,7 @@ namespace LibAPIRalnevex.Model
         /// </summary>
         /// <value>Identifiant Département du GETActiver</value>
         [DataMember(Name="IdentifiantDepartement", EmitDefaultValue=false)]
-        public Departement IdentifiantDepartement { get; set; }
+        public GETIdentifiantDepartement IdentifiantDepartement { get; set; }
 
         /// <summary>
         /// Identifiant Pays du GETActiver
@@ -307,7 +307,7 @@ namespace LibAPIRalnevex.Model
         /// </summary>
         /// <value>Identifiant Département de naissance du GETActiver</value>
         [DataMember(Name="IdentifiantDepartementNaissance", EmitDefaultValue=false)]
-        public Departement IdentifiantDepartementNaissance { get; set; }
+        public GETIdentifiantDepartement IdentifiantDepartementNaissance { get; set; }
 
         /// <summary>
         /// Identifiant Pays de naissance du GETActiver

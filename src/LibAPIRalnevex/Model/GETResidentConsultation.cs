@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = LibAPIRalnevex.Client.OpenAPIDateConverter;
 
 namespace LibAPIRalnevex.Model
 { 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = LibAPIRalnevex.Client.OpenAPIDateConverter;
 
 namespace LibAPIRalnevex.Model
 {

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using LibAPIRalnevex.Converters;
 
 namespace LibAPIRalnevex.Model
 { 

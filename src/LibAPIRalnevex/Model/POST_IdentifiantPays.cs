@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = LibAPIRalnevex.Client.FileParameter;
-using OpenAPIDateConverter = LibAPIRalnevex.Client.OpenAPIDateConverter;
 
 namespace LibAPIRalnevex.Model
 {

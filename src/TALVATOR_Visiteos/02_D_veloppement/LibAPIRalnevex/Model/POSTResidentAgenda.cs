@@ -8,7 +8,6 @@ using Newtonsoft.Json.Converters;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using SwaggerDateConverter = LibAPIRalnevex.Client.SwaggerDateConverter;
 
 namespace LibAPIRalnevex.Model {
     /// <summary>

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// POSTQuantiteVariable
+    /// </summary>
+    [DataContract]
+    public class POSTQuantiteVariable
+    {
+    }
+}

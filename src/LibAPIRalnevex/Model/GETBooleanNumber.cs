@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// Defines GETBooleanNumber
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum GETBooleanNumber
+    {
+        /// <summary>
+        /// Enum _0 for 0
+        /// </summary>
+        [EnumMember(Value = "0")]
+        _0 = 0,
+        /// <summary>
+        /// Enum _1 for 1
+        /// </summary>
+        [EnumMember(Value = "1")]
+        _1 = 1
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETJourDuMois
+    /// </summary>
+    [DataContract]
+    public class GETJourDuMois
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentCaisse
+    /// </summary>
+    [DataContract]
+    public class GETResidentCaisse
+    {
+    }
+}

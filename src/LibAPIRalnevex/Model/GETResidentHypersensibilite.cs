@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentHypersensibilite
+    /// </summary>
+    [DataContract]
+    public class GETResidentHypersensibilite
+    {
+    }
+}

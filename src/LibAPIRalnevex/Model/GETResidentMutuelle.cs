@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentMutuelle
+    /// </summary>
+    [DataContract]
+    public class GETResidentMutuelle
+    {
+    }
+}

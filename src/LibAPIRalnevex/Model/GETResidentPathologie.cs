@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentPathologie
+    /// </summary>
+    [DataContract]
+    public class GETResidentPathologie
+    {
+    }
+}

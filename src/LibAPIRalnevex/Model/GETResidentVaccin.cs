@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentVaccin
+    /// </summary>
+    [DataContract]
+    public class GETResidentVaccin
+    {
+    }
+}

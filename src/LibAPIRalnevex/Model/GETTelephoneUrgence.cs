@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETTelephoneUrgence
+    /// </summary>
+    [DataContract]
+    public class GETTelephoneUrgence
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETTransmission
+    /// </summary>
+    [DataContract]
+    public class GETTransmission
+    {
+    }
+}

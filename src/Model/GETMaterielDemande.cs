@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETMaterielDemande
+    /// </summary>
+    [DataContract]
+    public class GETMaterielDemande
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETMomentRepas
+    /// </summary>
+    [DataContract]
+    public class GETMomentRepas
+    {
+    }
+}

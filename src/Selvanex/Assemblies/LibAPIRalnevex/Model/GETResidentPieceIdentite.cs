@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LibAPIRalnevex.Model
+{
+    /// <summary>
+    /// GETResidentPieceIdentite
+    /// </summary>
+    [DataContract]
+    public class GETResidentPieceIdentite
+    {
+    }
+}
