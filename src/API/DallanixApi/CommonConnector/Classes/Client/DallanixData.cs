@@ -184,8 +184,8 @@ namespace LibAPIRalnevex.Client
         {
             switch (genre)
             {
-                case GETGenre.M: return true;
-                case GETGenre.A: return false;
+                case GETGenre.HOMME: return true;
+                case GETGenre.FEMME: return false;
             }
             return true;
         }
