@@ -79,6 +79,10 @@ namespace LibAPIRalnevex.Tests
             Assert.Equal(ResponseType.Unauthorized, error.Type);
             Assert.Equal("Clé API absente ou refusée", error.Label);
             Assert.Contains("invalide", error.Description);
+            Assert.Empty(refused.ApiData.Jobs());
+            Assert.Empty(refused.ApiData.Personnels());
+            Assert.Empty(refused.ApiData.Residents());
+            Assert.Empty(refused.ApiData.Secteurs());
         }
 
         [Fact]

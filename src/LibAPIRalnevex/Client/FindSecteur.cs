@@ -41,10 +41,10 @@ namespace LibAPIRalnevex.Client
         {
             sectorisationApi = new SectorisationApi(parameters.BasePath);
 
-            Unites = UnitesApi();
-            Lieux = LieuxApi();
-            Secteurs = SecteursApi();
-            SousSecteurs = SousSecteursApi();
+            Unites = UnitesApi() ?? new List<GETEtablissementUnite>();
+            Lieux = LieuxApi() ?? new List<GETLieu>();
+            Secteurs = SecteursApi() ?? new List<GETEtablissementSecteur>();
+            SousSecteurs = SousSecteursApi() ?? new List<GETEtablissementSousSecteur>();
         }
 
         /// <summary>

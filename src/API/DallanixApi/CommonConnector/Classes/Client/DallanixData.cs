@@ -31,14 +31,14 @@ namespace LibAPIRalnevex.Client
  
         public List<IReference> Jobs()
         {
-            return CategorieProfessionnelles()
+            return (CategorieProfessionnelles() ?? new List<GETCategorieProfessionnelle>())
                 .Select(c => new JobApi() { Uri = c.Uri, Label = c.Libelle })
                 .ToList<IReference>();
         }
 
         public List<IPersonnel> Personnels()
         {
-            return Personnel()
+            return (Personnel() ?? new List<GETPersonnel>())
                 .Select(s => new PersonnelApi()
                 {
                     Uri = s.Uri,
@@ -54,7 +54,7 @@ namespace LibAPIRalnevex.Client
 
         public List<IResident> Residents()
         {
-            return ResidentsApi()
+            return (ResidentsApi() ?? new List<GETResident>())
                 .Select(r => new ResidentApi()
                 {
                     Uri = r.Uri,
@@ -76,7 +76,7 @@ namespace LibAPIRalnevex.Client
             if (rc.Consentement.Count == 0) return null;
             if (rc.Consentement.Where(c => c.TypeConsentement == GETTypeConsentement.NETCONTACT && c.Constante == GETConstante.RGPD).ToList().Count == 0) return null;
 
-            return new CommonConnectorApi.Model.Consentement() { Valid = true, Date = rc.DateAccord.Value };
+            return new CommonConnectorApi.Model.Consentement() { Valid = true, Date = rc.DateAccord.GetValueOrDefault() };
         }
 
         private ComplementResident Complement(GETResident r)
