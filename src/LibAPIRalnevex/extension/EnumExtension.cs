@@ -23,7 +23,7 @@ namespace LibAPIRalnevex.@extension
 
             var attribute = (DescriptionAttribute)fieldInfo.GetCustomAttribute(typeof(DescriptionAttribute));
 
-            return attribute.Description;
+            return attribute == null ? value.ToString() : attribute.Description;
         }
     }
 }
