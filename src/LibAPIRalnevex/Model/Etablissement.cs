@@ -980,9 +980,9 @@ namespace LibAPIRalnevex.Model
                 if (this.ConventionCollective != null)
                     hashCode = hashCode * 59 + this.ConventionCollective.GetHashCode();
                 if (this.TelephoneUrgence != null)
-                    hashCode = hashCode * 59 + this.TelephoneUrgence.GetHashCode();
+                    hashCode = hashCode * 59 + this.TelephoneUrgence.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Photo != null)
                     hashCode = hashCode * 59 + this.Photo.GetHashCode();
                 if (this.PhotoFacturation != null)

@@ -325,11 +325,11 @@ namespace LibAPIRalnevex.Model
                 if (this.DateFin != null)
                     hashCode = hashCode * 59 + this.DateFin.GetHashCode();
                 if (this.Journee != null)
-                    hashCode = hashCode * 59 + this.Journee.GetHashCode();
+                    hashCode = hashCode * 59 + this.Journee.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.JourneeException != null)
-                    hashCode = hashCode * 59 + this.JourneeException.GetHashCode();
+                    hashCode = hashCode * 59 + this.JourneeException.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.JourDuMois != null)
-                    hashCode = hashCode * 59 + this.JourDuMois.GetHashCode();
+                    hashCode = hashCode * 59 + this.JourDuMois.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Frequence != null)
                     hashCode = hashCode * 59 + this.Frequence.GetHashCode();
                 hashCode = hashCode * 59 + this.Special.GetHashCode();

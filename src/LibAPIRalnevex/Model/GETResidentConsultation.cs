@@ -357,25 +357,25 @@ namespace LibAPIRalnevex.Model
                     hashCode = hashCode * 59 + this.Date.GetHashCode();
                 hashCode = hashCode * 59 + this.Important.GetHashCode();
                 if (this.ResidentReleveValeur != null)
-                    hashCode = hashCode * 59 + this.ResidentReleveValeur.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentReleveValeur.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentConsentement != null)
-                    hashCode = hashCode * 59 + this.ResidentConsentement.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentConsentement.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentPathologie != null)
-                    hashCode = hashCode * 59 + this.ResidentPathologie.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentPathologie.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentRegime != null)
-                    hashCode = hashCode * 59 + this.ResidentRegime.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentRegime.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentHypersensibilite != null)
-                    hashCode = hashCode * 59 + this.ResidentHypersensibilite.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentHypersensibilite.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentTexture != null)
-                    hashCode = hashCode * 59 + this.ResidentTexture.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentTexture.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentModeAlimentation != null)
-                    hashCode = hashCode * 59 + this.ResidentModeAlimentation.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentModeAlimentation.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentComplementAliment != null)
-                    hashCode = hashCode * 59 + this.ResidentComplementAliment.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentComplementAliment.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentBoisson != null)
-                    hashCode = hashCode * 59 + this.ResidentBoisson.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentBoisson.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResidentConsultationCot != null)
-                    hashCode = hashCode * 59 + this.ResidentConsultationCot.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentConsultationCot.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

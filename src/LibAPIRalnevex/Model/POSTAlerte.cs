@@ -278,7 +278,7 @@ namespace LibAPIRalnevex.Model
                 if (this.UriEtablissementSousGroupe != null)
                     hashCode = hashCode * 59 + this.UriEtablissementSousGroupe.GetHashCode();
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.Visibilite.GetHashCode();
                 return hashCode;
             }

@@ -360,22 +360,22 @@ namespace LibAPIRalnevex.Model
                 if (this.UriTypeAtelier != null)
                     hashCode = hashCode * 59 + this.UriTypeAtelier.GetHashCode();
                 if (this.TypeObjectifLien != null)
-                    hashCode = hashCode * 59 + this.TypeObjectifLien.GetHashCode();
+                    hashCode = hashCode * 59 + this.TypeObjectifLien.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.AnimationPublicLien != null)
-                    hashCode = hashCode * 59 + this.AnimationPublicLien.GetHashCode();
+                    hashCode = hashCode * 59 + this.AnimationPublicLien.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.NombreParticipant != null)
                     hashCode = hashCode * 59 + this.NombreParticipant.GetHashCode();
                 if (this.Duree != null)
                     hashCode = hashCode * 59 + this.Duree.GetHashCode();
                 if (this.MaterielDemande != null)
-                    hashCode = hashCode * 59 + this.MaterielDemande.GetHashCode();
+                    hashCode = hashCode * 59 + this.MaterielDemande.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.CommentaireMateriel != null)
                     hashCode = hashCode * 59 + this.CommentaireMateriel.GetHashCode();
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.NomIconeActivite.GetHashCode();
                 if (this.UriEtablissementSousGroupe != null)
                     hashCode = hashCode * 59 + this.UriEtablissementSousGroupe.GetHashCode();

@@ -408,7 +408,7 @@ namespace LibAPIRalnevex.Model
                 if (this.UriEtablissementSousGroupe != null)
                     hashCode = hashCode * 59 + this.UriEtablissementSousGroupe.GetHashCode();
                 if (this.ArticleMouvement != null)
-                    hashCode = hashCode * 59 + this.ArticleMouvement.GetHashCode();
+                    hashCode = hashCode * 59 + this.ArticleMouvement.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.UriConseilDepartemental != null)
                     hashCode = hashCode * 59 + this.UriConseilDepartemental.GetHashCode();
                 if (this.Categorie != null)

@@ -153,7 +153,7 @@ namespace LibAPIRalnevex.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.EtablissementUniteLien != null)
-                    hashCode = hashCode * 59 + this.EtablissementUniteLien.GetHashCode();
+                    hashCode = hashCode * 59 + this.EtablissementUniteLien.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

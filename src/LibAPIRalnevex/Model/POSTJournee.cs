@@ -103,7 +103,7 @@ namespace LibAPIRalnevex.Model
             {
                 int hashCode = 41;
                 if (this.HeureFixe != null)
-                    hashCode = hashCode * 59 + this.HeureFixe.GetHashCode();
+                    hashCode = hashCode * 59 + this.HeureFixe.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.HeureVariable != null)
                     hashCode = hashCode * 59 + this.HeureVariable.GetHashCode();
                 return hashCode;

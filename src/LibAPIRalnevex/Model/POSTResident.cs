@@ -2281,7 +2281,7 @@ namespace LibAPIRalnevex.Model
                     if (this.IdentifiantAdministratif != null)
                     hashCode = hashCode * 59 + this.IdentifiantAdministratif.GetHashCode();
                     if (this.ResidentPieceIdentite != null)
-                    hashCode = hashCode * 59 + this.ResidentPieceIdentite.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentPieceIdentite.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.AccordReglement != null)
                     hashCode = hashCode * 59 + this.AccordReglement.GetHashCode();
                     if (this.DateAccordReglement != null)
@@ -2351,13 +2351,13 @@ namespace LibAPIRalnevex.Model
                     if (this.DomicileSecoursAutreTelephoneFixe != null)
                     hashCode = hashCode * 59 + this.DomicileSecoursAutreTelephoneFixe.GetHashCode();
                     if (this.ResidentSecuriteSociale != null)
-                    hashCode = hashCode * 59 + this.ResidentSecuriteSociale.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentSecuriteSociale.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentMutuelle != null)
-                    hashCode = hashCode * 59 + this.ResidentMutuelle.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentMutuelle.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentCaisse != null)
-                    hashCode = hashCode * 59 + this.ResidentCaisse.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentCaisse.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentAide != null)
-                    hashCode = hashCode * 59 + this.ResidentAide.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentAide.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.DerogationGIR60 != null)
                     hashCode = hashCode * 59 + this.DerogationGIR60.GetHashCode();
                     if (this.DroitVote != null)
@@ -2365,7 +2365,7 @@ namespace LibAPIRalnevex.Model
                     if (this.DroitVoteCommentaire != null)
                     hashCode = hashCode * 59 + this.DroitVoteCommentaire.GetHashCode();
                     if (this.ResidentPraticien != null)
-                    hashCode = hashCode * 59 + this.ResidentPraticien.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentPraticien.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.OrganismePompeFunebre != null)
                     hashCode = hashCode * 59 + this.OrganismePompeFunebre.GetHashCode();
                     if (this.NumeroContratObseques != null)
@@ -2383,9 +2383,9 @@ namespace LibAPIRalnevex.Model
                     if (this.CommentaireInformationsGenerales != null)
                     hashCode = hashCode * 59 + this.CommentaireInformationsGenerales.GetHashCode();
                     if (this.ResidentContact != null)
-                    hashCode = hashCode * 59 + this.ResidentContact.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentContact.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentInventaire != null)
-                    hashCode = hashCode * 59 + this.ResidentInventaire.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentInventaire.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.CompteTiers != null)
                     hashCode = hashCode * 59 + this.CompteTiers.GetHashCode();
                     if (this.CompteAuxiliaire != null)
@@ -2433,31 +2433,31 @@ namespace LibAPIRalnevex.Model
                     if (this.ModeReglementIdentifiantComptableSEPA != null)
                     hashCode = hashCode * 59 + this.ModeReglementIdentifiantComptableSEPA.GetHashCode();
                     if (this.Mandat != null)
-                    hashCode = hashCode * 59 + this.Mandat.GetHashCode();
+                    hashCode = hashCode * 59 + this.Mandat.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentDebiteur != null)
-                    hashCode = hashCode * 59 + this.ResidentDebiteur.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentDebiteur.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentPathologie != null)
-                    hashCode = hashCode * 59 + this.ResidentPathologie.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentPathologie.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentAld != null)
-                    hashCode = hashCode * 59 + this.ResidentAld.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentAld.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentHypersensibilite != null)
-                    hashCode = hashCode * 59 + this.ResidentHypersensibilite.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentHypersensibilite.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentVaccin != null)
-                    hashCode = hashCode * 59 + this.ResidentVaccin.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentVaccin.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentBacterie != null)
-                    hashCode = hashCode * 59 + this.ResidentBacterie.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentBacterie.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentRisque != null)
-                    hashCode = hashCode * 59 + this.ResidentRisque.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentRisque.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentRegime != null)
-                    hashCode = hashCode * 59 + this.ResidentRegime.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentRegime.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentTexture != null)
-                    hashCode = hashCode * 59 + this.ResidentTexture.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentTexture.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentModeAlimentation != null)
-                    hashCode = hashCode * 59 + this.ResidentModeAlimentation.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentModeAlimentation.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentComplementAliment != null)
-                    hashCode = hashCode * 59 + this.ResidentComplementAliment.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentComplementAliment.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentBoisson != null)
-                    hashCode = hashCode * 59 + this.ResidentBoisson.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentBoisson.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.BonneHydratation != null)
                     hashCode = hashCode * 59 + this.BonneHydratation.GetHashCode();
                     if (this.BoitSeule != null)
@@ -2501,7 +2501,7 @@ namespace LibAPIRalnevex.Model
                     if (this.TroubleDeglutition != null)
                     hashCode = hashCode * 59 + this.TroubleDeglutition.GetHashCode();
                     if (this.ResidentTransfusion != null)
-                    hashCode = hashCode * 59 + this.ResidentTransfusion.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentTransfusion.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.DerniereProfession != null)
                     hashCode = hashCode * 59 + this.DerniereProfession.GetHashCode();
                     if (this.NombreEnfantsTotal != null)
@@ -2509,11 +2509,11 @@ namespace LibAPIRalnevex.Model
                     if (this.NombreEnfantsDecedes != null)
                     hashCode = hashCode * 59 + this.NombreEnfantsDecedes.GetHashCode();
                     if (this.ResidentConsentement != null)
-                    hashCode = hashCode * 59 + this.ResidentConsentement.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentConsentement.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Photo != null)
                     hashCode = hashCode * 59 + this.Photo.GetHashCode();
                     if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.FichierInfoMedical != null)
                     hashCode = hashCode * 59 + this.FichierInfoMedical.GetHashCode();
                     if (this.FichierInfoFacturation != null)
@@ -2525,13 +2525,13 @@ namespace LibAPIRalnevex.Model
                     if (this.FichierInfoAdministratif != null)
                     hashCode = hashCode * 59 + this.FichierInfoAdministratif.GetHashCode();
                     if (this.ResidentContrat != null)
-                    hashCode = hashCode * 59 + this.ResidentContrat.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentContrat.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResidentArticle != null)
-                    hashCode = hashCode * 59 + this.ResidentArticle.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentArticle.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.AlimentationInterdit != null)
                     hashCode = hashCode * 59 + this.AlimentationInterdit.GetHashCode();
                     if (this.ResidentQuantiteRepas != null)
-                    hashCode = hashCode * 59 + this.ResidentQuantiteRepas.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResidentQuantiteRepas.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                     if (this.PriseDuRepas != null)
                     hashCode = hashCode * 59 + this.PriseDuRepas.GetHashCode();
                     if (this.AlimentationAccompagnement != null)

@@ -238,7 +238,7 @@ namespace LibAPIRalnevex.Model
                 if (this.Commentaire != null)
                     hashCode = hashCode * 59 + this.Commentaire.GetHashCode();
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -243,13 +243,13 @@ namespace LibAPIRalnevex.Model
                 if (this.UriTransmissionCible != null)
                     hashCode = hashCode * 59 + this.UriTransmissionCible.GetHashCode();
                 if (this.TransmissionLienCibleDar != null)
-                    hashCode = hashCode * 59 + this.TransmissionLienCibleDar.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransmissionLienCibleDar.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DateDebut != null)
                     hashCode = hashCode * 59 + this.DateDebut.GetHashCode();
                 if (this.DateFin != null)
                     hashCode = hashCode * 59 + this.DateFin.GetHashCode();
                 if (this.TransmissionMessage != null)
-                    hashCode = hashCode * 59 + this.TransmissionMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransmissionMessage.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -213,7 +213,7 @@ namespace LibAPIRalnevex.Model
                 if (this.Personnel != null)
                     hashCode = hashCode * 59 + this.Personnel.GetHashCode();
                 if (this.Transmission != null)
-                    hashCode = hashCode * 59 + this.Transmission.GetHashCode();
+                    hashCode = hashCode * 59 + this.Transmission.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

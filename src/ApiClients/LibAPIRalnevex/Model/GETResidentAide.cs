@@ -542,7 +542,7 @@ namespace LibAPIRalnevex.Model
                 if (this.Departement != null)
                     hashCode = hashCode * 59 + this.Departement.GetHashCode();
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -346,23 +346,23 @@ namespace LibAPIRalnevex.Model
                 if (this.TypeAtelier != null)
                     hashCode = hashCode * 59 + this.TypeAtelier.GetHashCode();
                 if (this.TypeObjectif != null)
-                    hashCode = hashCode * 59 + this.TypeObjectif.GetHashCode();
+                    hashCode = hashCode * 59 + this.TypeObjectif.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Mode != null)
                     hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.AnimationPublic != null)
-                    hashCode = hashCode * 59 + this.AnimationPublic.GetHashCode();
+                    hashCode = hashCode * 59 + this.AnimationPublic.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.NombreParticipant != null)
                     hashCode = hashCode * 59 + this.NombreParticipant.GetHashCode();
                 if (this.Duree != null)
                     hashCode = hashCode * 59 + this.Duree.GetHashCode();
                 if (this.MaterielDemande != null)
-                    hashCode = hashCode * 59 + this.MaterielDemande.GetHashCode();
+                    hashCode = hashCode * 59 + this.MaterielDemande.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.CommentaireMateriel != null)
                     hashCode = hashCode * 59 + this.CommentaireMateriel.GetHashCode();
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Icone != null)
                     hashCode = hashCode * 59 + this.Icone.GetHashCode();
                 if (this.UriEtablissementSousGroupe != null)

@@ -237,9 +237,9 @@ namespace LibAPIRalnevex.Model
                 if (this.DatePublication != null)
                     hashCode = hashCode * 59 + this.DatePublication.GetHashCode();
                 if (this.CategorieProfessionnelle != null)
-                    hashCode = hashCode * 59 + this.CategorieProfessionnelle.GetHashCode();
+                    hashCode = hashCode * 59 + this.CategorieProfessionnelle.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.Visibilite.GetHashCode();
                 if (this.UriEtablissementSousGroupe != null)
                     hashCode = hashCode * 59 + this.UriEtablissementSousGroupe.GetHashCode();

@@ -247,9 +247,9 @@ namespace LibAPIRalnevex.Model
                 if (this.DatePublication != null)
                     hashCode = hashCode * 59 + this.DatePublication.GetHashCode();
                 if (this.CategorieProfessionnelleLien != null)
-                    hashCode = hashCode * 59 + this.CategorieProfessionnelleLien.GetHashCode();
+                    hashCode = hashCode * 59 + this.CategorieProfessionnelleLien.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.FichierInfo != null)
-                    hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+                    hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.Visibilite.GetHashCode();
                 if (this.UriEtablissementSousGroupe != null)
                     hashCode = hashCode * 59 + this.UriEtablissementSousGroupe.GetHashCode();

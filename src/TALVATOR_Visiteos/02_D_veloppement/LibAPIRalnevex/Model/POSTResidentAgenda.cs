@@ -487,7 +487,7 @@ namespace LibAPIRalnevex.Model {
                 if (this.AJeun != null)
                     hashCode = hashCode * 59 + this.AJeun.GetHashCode();
                 if (this.MaterielDemande != null)
-                    hashCode = hashCode * 59 + this.MaterielDemande.GetHashCode();
+                    hashCode = hashCode * 59 + this.MaterielDemande.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TypeRdvAvec != null)
                     hashCode = hashCode * 59 + this.TypeRdvAvec.GetHashCode();
                 if (this.UriPersonnelRdv != null)

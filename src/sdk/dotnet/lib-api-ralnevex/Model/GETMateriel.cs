@@ -316,7 +316,7 @@ namespace LibAPIRalnevex.Model {
         if (this.Description != null)
           hashCode = hashCode * 59 + this.Description.GetHashCode();
         if (this.FichierInfo != null)
-          hashCode = hashCode * 59 + this.FichierInfo.GetHashCode();
+          hashCode = hashCode * 59 + this.FichierInfo.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
         if (this.Visibilite != null)
           hashCode = hashCode * 59 + this.Visibilite.GetHashCode();
         if (this.UriEtablissementSousGroupe != null)

@@ -163,7 +163,7 @@ namespace LibAPIRalnevex.Model
                 if (this.Libelle != null)
                     hashCode = hashCode * 59 + this.Libelle.GetHashCode();
                 if (this.EtablissementSousSecteurs != null)
-                    hashCode = hashCode * 59 + this.EtablissementSousSecteurs.GetHashCode();
+                    hashCode = hashCode * 59 + this.EtablissementSousSecteurs.Aggregate(0, (h, item) => h * 31 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }
