@@ -6,8 +6,8 @@ namespace LibAPIRalnevex.Model
     /// <summary>
     /// L&#39;identifiant UN/LOCODE du pays : code pays ISO 3166-1 numérique ( https://www.un.org/development/desa/pd/content/iso-3166-numeric-codes ).
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]    public
-     enum GETIdentifiantPays
+    [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+    public enum GETIdentifiantPays
     {
         /// <summary>
         /// Enum _004 for 004
