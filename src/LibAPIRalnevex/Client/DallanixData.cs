@@ -83,7 +83,7 @@ namespace LibAPIRalnevex.Client
         {
             ComplementResident ret = new ComplementResident()
             {
-                Childrens = r.NombreEnfantsTotal == null ? null : r.NombreEnfantsTotal,
+                Childrens = r.NombreEnfantsTotal,
                 FamilySituation = r.SituationFamiliale.ToString(),
                 LastJob = r.DerniereProfession,
                 Sante = new MedicalSituation() 
