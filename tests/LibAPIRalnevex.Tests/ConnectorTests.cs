@@ -47,7 +47,8 @@ namespace LibAPIRalnevex.Tests
                   "EtablissementChambre": { "Uri": "EtablissementChambre/2", "Libelle": "201" },
                   "ResidentConsentement": { "DateAccord": "2024-02-01", "Consentement": [ { "Constante": "DMP", "TypeConsentement": "NETCONTACT" } ] } },
                 { "Uri": "Resident/3", "Genre": "HOMME", "Nom": "LEROY",
-                  "ResidentConsentement": { "DateAccord": "2024-03-01", "Consentement": [ { "Constante": "RGPD", "TypeConsentement": "MEDICAL" } ] } }
+                  "ResidentConsentement": { "DateAccord": "2024-03-01", "Consentement": [ { "Constante": "RGPD", "TypeConsentement": "MEDICAL" } ] } },
+                { "Uri": "Resident/4", "Genre": "FEMME", "Nom": "MOREAU", "ResidentConsentement": { "DateAccord": "2024-04-01" } }
               ]
             }
             """;
@@ -156,6 +157,7 @@ namespace LibAPIRalnevex.Tests
             Assert.Null(louis.Consent);
             Assert.Null(leroy.ExternalServiceUri);
             Assert.Null(leroy.Consent);
+            Assert.Null(residents.Single(r => r.Uri == "Resident/4").Consent);
         }
 
         [Theory]
@@ -198,7 +200,7 @@ namespace LibAPIRalnevex.Tests
             terenga.Init();
 
             Assert.Equal(2, terenga.Intervenants.Personnel().Count);
-            Assert.Equal(3, terenga.Residents.Resident().Count);
+            Assert.Equal(4, terenga.Residents.Resident().Count);
             Assert.Equal("Infirmier", Assert.Single(terenga.CategorieProfessionnels.CategorieProfessionnelles()).Libelle);
             var etablissements = terenga.Etablissements;
             Assert.Equal("Les Tilleuls", Assert.Single(etablissements.Etablissements()).Libelle);

@@ -73,7 +73,7 @@ namespace LibAPIRalnevex.Client
         private CommonConnectorApi.Model.Consentement Consentement(GETResidentConsentement rc)
         {
             if (rc == null) return null;
-            if (rc.Consentement.Count == 0) return null;
+            if (rc.Consentement == null || rc.Consentement.Count == 0) return null;
             if (rc.Consentement.Where(c => c.TypeConsentement == GETTypeConsentement.NETCONTACT && c.Constante == GETConstante.RGPD).ToList().Count == 0) return null;
 
             return new CommonConnectorApi.Model.Consentement() { Valid = true, Date = rc.DateAccord.GetValueOrDefault() };
